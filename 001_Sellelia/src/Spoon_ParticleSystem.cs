@@ -1,0 +1,22 @@
+using UnityEngine;
+using FistVR;
+
+namespace Sellelia
+{
+    public partial class Spoon_ParticleSystem: MonoBehaviour
+    {
+        /// <summary>
+        /// Polls every frame until the fake handle hides, then spawns the effect once.
+        /// </summary>
+        public void Update()
+        {
+            if (grenade.FakeHandle.activeSelf)
+            {
+                return;
+            }
+            Instantiate<GameObject>(referenceParticleSystem, spawnPos_PSystem.position, spawnPos_PSystem.rotation, spawnPos_PSystem);
+            // Removing this component stops Update, so the effect is spawned only once.
+            Destroy(this);
+        }
+    }
+}
