@@ -5,6 +5,10 @@ namespace Sellelia
 {
     public partial class Spoon_ParticleSystem: MonoBehaviour
     {
+        public FVRGrenade grenade;
+        public GameObject referenceParticleSystem;
+        public Transform spawnPos_PSystem;
+
         /// <summary>
         /// Polls every frame until the fake handle hides, then spawns the effect once.
         /// </summary>
