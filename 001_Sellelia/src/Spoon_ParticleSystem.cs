@@ -18,7 +18,7 @@ namespace Sellelia
             {
                 return;
             }
-            Instantiate<GameObject>(referenceParticleSystem, spawnPos_PSystem.position, spawnPos_PSystem.rotation, spawnPos_PSystem);
+            Instantiate(referenceParticleSystem, spawnPos_PSystem.position, spawnPos_PSystem.rotation, spawnPos_PSystem);
             // Removing this component stops Update, so the effect is spawned only once.
             Destroy(this);
         }

@@ -13,7 +13,7 @@ public sealed class Plugin : StratumPlugin
     /// The asset path is resolved against this plugin's Resources directory, not the game folder.
     /// </summary>
     public override void OnSetup(IStageContext<Empty> ctx) =>
-        new AssetPipeline<Empty>(this.Directories.Resources)
+        new AssetPipeline<Empty>(Directories.Resources)
             .AddAsset("h3vr.otherloader", "assembly", "Spoon_ParticleSystem.dll")
             .Build()
             .Invoke(ctx.Stage, Logger);
